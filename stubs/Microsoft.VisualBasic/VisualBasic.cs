@@ -12,6 +12,9 @@ namespace Microsoft.VisualBasic.CompilerServices
 
     public static class Conversions
     {
+        // How a number is read, so that IsNumeric accepts just what ToDouble reads.
+        internal const NumberStyles Number = NumberStyles.Float | NumberStyles.AllowThousands;
+
         public static byte ToByte(string value)
         {
             return byte.Parse(value, CultureInfo.CurrentCulture);
@@ -29,7 +32,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 
         public static double ToDouble(string value)
         {
-            return double.Parse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture);
+            return double.Parse(value, Number, CultureInfo.CurrentCulture);
         }
     }
 
@@ -73,7 +76,7 @@ namespace Microsoft.VisualBasic
     {
         public static bool IsNumeric(object expression)
         {
-            return double.TryParse(Convert.ToString(expression, CultureInfo.CurrentCulture), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out _);
+            return double.TryParse(Convert.ToString(expression, CultureInfo.CurrentCulture), CompilerServices.Conversions.Number, CultureInfo.CurrentCulture, out _);
         }
     }
 }
