@@ -1134,6 +1134,7 @@ namespace Swift_Budget_Generator
             text = TextBox3.Text;
             // draw string
             e.Graphics.DrawString(text, f, Brushes.Black, 80.0f, 80.0f);
+            f.Dispose();
         }
 
         private void Button4_Click(System.Object sender, EventArgs e)
