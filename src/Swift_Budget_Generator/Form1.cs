@@ -423,7 +423,7 @@ namespace Swift_Budget_Generator
             [DebuggerNonUserCode()]
             set
             {
-                var eventHandler = new EventHandler(TextBox1_TextChanged);
+                var eventHandler = new EventHandler(TextBox1_LostFocus);
                 if (_TextBox1 is object)
                 {
                     _TextBox1.LostFocus -= eventHandler;
@@ -616,7 +616,7 @@ namespace Swift_Budget_Generator
             [DebuggerNonUserCode()]
             set
             {
-                var eventHandler = new EventHandler(TextBox4_TextChanged);
+                var eventHandler = new EventHandler(TextBox4_LostFocus);
                 if (_TextBox4 is object)
                 {
                     _TextBox4.LostFocus -= eventHandler;
@@ -1078,7 +1078,7 @@ namespace Swift_Budget_Generator
             }
         }
 
-        private void TextBox4_TextChanged(object sender, EventArgs e)
+        private void TextBox4_LostFocus(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(TextBox4.Text))
             {
@@ -1110,7 +1110,7 @@ namespace Swift_Budget_Generator
 
         }
 
-        private void TextBox1_TextChanged(object sender, EventArgs e)
+        private void TextBox1_LostFocus(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(TextBox1.Text))
             {
