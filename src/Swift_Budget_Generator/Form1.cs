@@ -823,8 +823,8 @@ namespace Swift_Budget_Generator
         {
             TextBox2.Text = ListBox1.Text;
             // remove selected item
-            string ddd = "Remove \"" + ListBox1.Text + "\" From The List!";
-            Button3.Text = ddd;
+            string removeText = "Remove \"" + ListBox1.Text + "\" From The List!";
+            Button3.Text = removeText;
             // add selected item
             Button1.Text = "Add \"" + ListBox1.Text + "\" To The List!";
         }
@@ -869,23 +869,23 @@ namespace Swift_Budget_Generator
             }
         }
 
-        private void StringToCurrency(string xstring)
+        private void StringToCurrency(string field)
         {
             bool isthenumber;
-            string dumped = "";
-            switch (xstring ?? "")
+            string amount = "";
+            switch (field ?? "")
             {
                 case "cost":
                     {
-                        dumped = TextBox1.Text;
-                        isthenumber = Information.IsNumeric(dumped);
-                        if (Operators.CompareString(dumped, "", false) == 0)
+                        amount = TextBox1.Text;
+                        isthenumber = Information.IsNumeric(amount);
+                        if (Operators.CompareString(amount, "", false) == 0)
                         {
                             TextBox1.Text = "0.00";
                         }
                         else if (isthenumber)
                         {
-                            TextBox1.Text = Strings.FormatNumber(dumped, 2);
+                            TextBox1.Text = Strings.FormatNumber(amount, 2);
                         }
                         else
                         {
@@ -897,15 +897,15 @@ namespace Swift_Budget_Generator
 
                 case "expenses":
                     {
-                        dumped = TextBox6.Text;
-                        isthenumber = Information.IsNumeric(dumped);
-                        if (Operators.CompareString(dumped, "", false) == 0)
+                        amount = TextBox6.Text;
+                        isthenumber = Information.IsNumeric(amount);
+                        if (Operators.CompareString(amount, "", false) == 0)
                         {
                             TextBox6.Text = "0.00";
                         }
                         else if (isthenumber)
                         {
-                            TextBox6.Text = Strings.FormatNumber(dumped, 2);
+                            TextBox6.Text = Strings.FormatNumber(amount, 2);
                         }
                         else
                         {
@@ -917,15 +917,15 @@ namespace Swift_Budget_Generator
 
                 case "income":
                     {
-                        dumped = TextBox4.Text;
-                        isthenumber = Information.IsNumeric(dumped);
-                        if (Operators.CompareString(dumped, "", false) == 0)
+                        amount = TextBox4.Text;
+                        isthenumber = Information.IsNumeric(amount);
+                        if (Operators.CompareString(amount, "", false) == 0)
                         {
                             TextBox4.Text = "0.00";
                         }
                         else if (isthenumber)
                         {
-                            TextBox4.Text = Strings.FormatNumber(dumped, 2);
+                            TextBox4.Text = Strings.FormatNumber(amount, 2);
                         }
                         else
                         {
@@ -965,8 +965,8 @@ namespace Swift_Budget_Generator
                 // convert cost to currency
                 StringToCurrency("cost");
                 // Enter the amounts here
-                double dodo = Conversions.ToDouble(TextBox1.Text);
-                GlobalVariables.allamounts[GlobalVariables.numentries] = dodo;
+                double cost = Conversions.ToDouble(TextBox1.Text);
+                GlobalVariables.allamounts[GlobalVariables.numentries] = cost;
                 // enter descriptions here!
                 GlobalVariables.allitems[GlobalVariables.numentries] = TextBox2.Text;
                 // puts all the costs and adds them
@@ -980,11 +980,11 @@ namespace Swift_Budget_Generator
                         { }
                         else
                         {
-                            double wooo = GlobalVariables.allamounts[entry];
+                            double entryAmount = GlobalVariables.allamounts[entry];
                             GlobalVariables.middle += Label5.Text;
-                            string wowow = Strings.FormatNumber(wooo, 2);
-                            GlobalVariables.middle += wowow;
-                            GlobalVariables.middle += Strings.Space(20 - wowow.Length);
+                            string amount = Strings.FormatNumber(entryAmount, 2);
+                            GlobalVariables.middle += amount;
+                            GlobalVariables.middle += Strings.Space(20 - amount.Length);
                             GlobalVariables.middle += GlobalVariables.allitems[entry];
                             GlobalVariables.middle += "\r\n";
                         }
@@ -993,7 +993,7 @@ namespace Swift_Budget_Generator
                 // convert expenses to currency
                 StringToCurrency("expenses");
                 GlobalVariables.expenses = Conversions.ToDouble(TextBox6.Text);
-                GlobalVariables.expenses += dodo;
+                GlobalVariables.expenses += cost;
                 TextBox6.Text = Conversions.ToString(GlobalVariables.expenses);
                 // display the final output
                 ShowBottom();
@@ -1002,8 +1002,8 @@ namespace Swift_Budget_Generator
 
         public void ShowBottom()
         {
-            string final, funny;
-            double dada;
+            string final, leftOver;
+            double income;
             string expenses = Strings.FormatNumber(TextBox6.Text, 2);
             // BUDGET GENERATOR
             GlobalVariables.bottom1 = "\r\n";
@@ -1015,17 +1015,17 @@ namespace Swift_Budget_Generator
             GlobalVariables.bottom1 += "\r\n";
             // convert income to currency
             StringToCurrency("income");
-            dada = Conversions.ToDouble(TextBox4.Text);
+            income = Conversions.ToDouble(TextBox4.Text);
             // BUDGET GENERATOR
             GlobalVariables.bottom1 += Label5.Text;
-            string momo = Strings.FormatNumber(dada, 2);
-            GlobalVariables.bottom1 += momo;
-            GlobalVariables.bottom1 = GlobalVariables.bottom1 + Strings.Space(20 - momo.Length) + "INCOME";
+            string incomeText = Strings.FormatNumber(income, 2);
+            GlobalVariables.bottom1 += incomeText;
+            GlobalVariables.bottom1 = GlobalVariables.bottom1 + Strings.Space(20 - incomeText.Length) + "INCOME";
             GlobalVariables.bottom1 += "\r\n";
             GlobalVariables.bottom1 += "-------------";
             GlobalVariables.bottom1 += "\r\n";
-            funny = Strings.FormatNumber(dada - GlobalVariables.expenses, 2);
-            GlobalVariables.bottom1 += Label5.Text + funny + Strings.Space(20 - funny.Length) + "LEFT OVER";
+            leftOver = Strings.FormatNumber(income - GlobalVariables.expenses, 2);
+            GlobalVariables.bottom1 += Label5.Text + leftOver + Strings.Space(20 - leftOver.Length) + "LEFT OVER";
             GlobalVariables.bottom1 += "\r\n";
             GlobalVariables.bottom1 += "-------------";
             final = GlobalVariables.thetop + GlobalVariables.middle + GlobalVariables.bottom1;
@@ -1040,23 +1040,23 @@ namespace Swift_Budget_Generator
             }
             else
             {
-                string wwww = TextBox2.Text;
-                wwww = Strings.Trim(wwww);
+                string item = TextBox2.Text;
+                item = Strings.Trim(item);
                 // clear list
                 GlobalVariables.middle = "";
-                double exps = 0.0d;
+                double expenses = 0.0d;
                 // puts all the costs and adds them
                 int totalentries = GlobalVariables.numentries;
                 for (int entry = 1, loopTo = totalentries; entry <= loopTo; entry++)
                 {
-                    string noitems = GlobalVariables.allitems[entry];
-                    noitems = Strings.Trim(noitems);
-                    if (Operators.CompareString(noitems, wwww, false) == 0)
+                    string entryItem = GlobalVariables.allitems[entry];
+                    entryItem = Strings.Trim(entryItem);
+                    if (Operators.CompareString(entryItem, item, false) == 0)
                     {
                         GlobalVariables.allitems[entry] = "";
                         GlobalVariables.allamounts[entry] = 0.0d;
                     }
-                    else if (string.IsNullOrEmpty(noitems))
+                    else if (string.IsNullOrEmpty(entryItem))
                     {
                     }
                     else
@@ -1064,14 +1064,14 @@ namespace Swift_Budget_Generator
                         GlobalVariables.middle += Label5.Text;
                         string cost = Strings.FormatNumber(GlobalVariables.allamounts[entry], 2);
                         GlobalVariables.middle += cost;
-                        int woow = cost.Length;
-                        exps += GlobalVariables.allamounts[entry];
-                        GlobalVariables.middle += Strings.Space(20 - woow);
+                        int costLength = cost.Length;
+                        expenses += GlobalVariables.allamounts[entry];
+                        GlobalVariables.middle += Strings.Space(20 - costLength);
                         GlobalVariables.middle += GlobalVariables.allitems[entry];
                         GlobalVariables.middle += "\r\n";
                     }
                 }
-                GlobalVariables.expenses = exps;
+                GlobalVariables.expenses = expenses;
                 TextBox6.Text = Conversions.ToString(GlobalVariables.expenses);
                 // display the final output
                 ShowBottom();
