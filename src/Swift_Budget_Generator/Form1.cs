@@ -823,8 +823,7 @@ namespace Swift_Budget_Generator
         {
             TextBox2.Text = ListBox1.Text;
             // remove selected item
-            string removeText = "Remove \"" + ListBox1.Text + "\" From The List!";
-            Button3.Text = removeText;
+            Button3.Text = "Remove \"" + ListBox1.Text + "\" From The List!";
             // add selected item
             Button1.Text = "Add \"" + ListBox1.Text + "\" To The List!";
         }
@@ -841,10 +840,7 @@ namespace Swift_Budget_Generator
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string currency;
-            currency = ComboBox1.Text;
-
-            switch (currency ?? "")
+            switch (ComboBox1.Text)
             {
                 case "Dollars":
                     {
@@ -873,7 +869,7 @@ namespace Swift_Budget_Generator
         {
             bool isthenumber;
             string amount = "";
-            switch (field ?? "")
+            switch (field)
             {
                 case "cost":
                     {
@@ -971,8 +967,7 @@ namespace Swift_Budget_Generator
                 GlobalVariables.allitems[GlobalVariables.numentries] = TextBox2.Text;
                 // puts all the costs and adds them
                 GlobalVariables.middle = "";
-                int totalentries = GlobalVariables.numentries;
-                for (int entry = 1, loopTo = totalentries; entry <= loopTo; entry++)
+                for (int entry = 1; entry <= GlobalVariables.numentries; entry++)
                 {
                     if (GlobalVariables.allamounts[entry] != 0.0d)
                     {
@@ -980,9 +975,8 @@ namespace Swift_Budget_Generator
                         { }
                         else
                         {
-                            double entryAmount = GlobalVariables.allamounts[entry];
                             GlobalVariables.middle += Label5.Text;
-                            string amount = Strings.FormatNumber(entryAmount, 2);
+                            string amount = Strings.FormatNumber(GlobalVariables.allamounts[entry], 2);
                             GlobalVariables.middle += amount;
                             GlobalVariables.middle += Strings.Space(20 - amount.Length);
                             GlobalVariables.middle += GlobalVariables.allitems[entry];
@@ -1040,17 +1034,14 @@ namespace Swift_Budget_Generator
             }
             else
             {
-                string item = TextBox2.Text;
-                item = Strings.Trim(item);
+                string item = Strings.Trim(TextBox2.Text);
                 // clear list
                 GlobalVariables.middle = "";
                 double expenses = 0.0d;
                 // puts all the costs and adds them
-                int totalentries = GlobalVariables.numentries;
-                for (int entry = 1, loopTo = totalentries; entry <= loopTo; entry++)
+                for (int entry = 1; entry <= GlobalVariables.numentries; entry++)
                 {
-                    string entryItem = GlobalVariables.allitems[entry];
-                    entryItem = Strings.Trim(entryItem);
+                    string entryItem = Strings.Trim(GlobalVariables.allitems[entry]);
                     if (Operators.CompareString(entryItem, item, false) == 0)
                     {
                         GlobalVariables.allitems[entry] = "";
@@ -1064,9 +1055,8 @@ namespace Swift_Budget_Generator
                         GlobalVariables.middle += Label5.Text;
                         string cost = Strings.FormatNumber(GlobalVariables.allamounts[entry], 2);
                         GlobalVariables.middle += cost;
-                        int costLength = cost.Length;
                         expenses += GlobalVariables.allamounts[entry];
-                        GlobalVariables.middle += Strings.Space(20 - costLength);
+                        GlobalVariables.middle += Strings.Space(20 - cost.Length);
                         GlobalVariables.middle += GlobalVariables.allitems[entry];
                         GlobalVariables.middle += "\r\n";
                     }
@@ -1128,12 +1118,9 @@ namespace Swift_Budget_Generator
 
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            string text;
             var f = new Font("Courier New", 12);
-            // get prinfoutDocument text
-            text = TextBox3.Text;
-            // draw string
-            e.Graphics.DrawString(text, f, Brushes.Black, 80.0f, 80.0f);
+            // draw the budget text
+            e.Graphics.DrawString(TextBox3.Text, f, Brushes.Black, 80.0f, 80.0f);
             f.Dispose();
         }
 
