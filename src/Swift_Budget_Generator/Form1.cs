@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -19,36 +18,7 @@ namespace Swift_Budget_Generator
         public Form1()
         {
             Load += new EventHandler(Form1_Load);
-            __ENCAddToList(this);
             InitializeComponent();
-        }
-        [DebuggerNonUserCode()]
-        private static void __ENCAddToList(object value)
-        {
-            lock (__ENCList)
-            {
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int newIndex = 0;
-                    int oldIndex = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (oldIndex = 0; oldIndex <= loopTo; oldIndex++)
-                    {
-                        WeakReference wr = __ENCList[oldIndex];
-                        if (wr.IsAlive)
-                        {
-                            if (oldIndex != newIndex)
-                                __ENCList[newIndex] = __ENCList[oldIndex];
-                            newIndex += 1;
-                        }
-                    }
-
-                    __ENCList.RemoveRange(newIndex, __ENCList.Count - newIndex);
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
         }
         // Form overrides dispose to clean up the component list.
         [DebuggerNonUserCode()]
@@ -288,7 +258,6 @@ namespace Swift_Budget_Generator
             PerformLayout();
         }
 
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
         internal virtual Label Label1
         {
             [DebuggerNonUserCode()]
