@@ -844,7 +844,7 @@ namespace Swift_Budget_Generator
                     {
                         amount = TextBox1.Text;
                         isthenumber = Information.IsNumeric(amount);
-                        if (Operators.CompareString(amount, "", false) == 0)
+                        if (amount == "")
                         {
                             TextBox1.Text = "0.00";
                         }
@@ -864,7 +864,7 @@ namespace Swift_Budget_Generator
                     {
                         amount = TextBox6.Text;
                         isthenumber = Information.IsNumeric(amount);
-                        if (Operators.CompareString(amount, "", false) == 0)
+                        if (amount == "")
                         {
                             TextBox6.Text = "0.00";
                         }
@@ -884,7 +884,7 @@ namespace Swift_Budget_Generator
                     {
                         amount = TextBox4.Text;
                         isthenumber = Information.IsNumeric(amount);
-                        if (Operators.CompareString(amount, "", false) == 0)
+                        if (amount == "")
                         {
                             TextBox4.Text = "0.00";
                         }
@@ -911,15 +911,15 @@ namespace Swift_Budget_Generator
             // add item and cost to lists, but don't add the income to list
             if (string.IsNullOrEmpty(TextBox1.Text))
             {
-                MessageBox.Show("Please enter an amount for " + '\u0022' + "COST" + '\u0022' + "!");
+                MessageBox.Show("Please enter an amount for \"COST\"!");
             }
             else if (string.IsNullOrEmpty(TextBox2.Text))
             {
-                MessageBox.Show("Please enter a value for " + '\u0022' + "ITEM" + '\u0022' + "!");
+                MessageBox.Show("Please enter a value for \"ITEM\"!");
             }
             else if (string.IsNullOrEmpty(TextBox4.Text))
             {
-                MessageBox.Show("Please enter an amount for " + '\u0022' + "INCOME" + '\u0022' + "!");
+                MessageBox.Show("Please enter an amount for \"INCOME\"!");
             }
             else
             {
@@ -999,7 +999,7 @@ namespace Swift_Budget_Generator
         {
             if (string.IsNullOrEmpty(TextBox2.Text))
             {
-                MessageBox.Show("Please enter a value for " + '\u0022' + "ITEM" + '\u0022' + "!");
+                MessageBox.Show("Please enter a value for \"ITEM\"!");
             }
             else
             {
@@ -1011,7 +1011,7 @@ namespace Swift_Budget_Generator
                 for (int entry = 1; entry <= GlobalVariables.numentries; entry++)
                 {
                     string entryItem = Strings.Trim(GlobalVariables.allitems[entry]);
-                    if (Operators.CompareString(entryItem, item, false) == 0)
+                    if (entryItem == item)
                     {
                         GlobalVariables.allitems[entry] = "";
                         GlobalVariables.allamounts[entry] = 0.0d;
@@ -1044,8 +1044,8 @@ namespace Swift_Budget_Generator
             }
             else if (!Information.IsNumeric(TextBox4.Text))
             {
-                MessageBox.Show("Please enter a valid number for " + '\u0022' + "Income" + '\u0022'); // Income is the amount of money that
-                                                                                                      // you expect to receive each pay period.
+                MessageBox.Show("Please enter a valid number for \"Income\""); // Income is the amount of money that
+                                                                               // you expect to receive each pay period.
             }
             else
             {
@@ -1076,8 +1076,8 @@ namespace Swift_Budget_Generator
             }
             else if (!Information.IsNumeric(TextBox1.Text))
             {
-                MessageBox.Show("Please enter a valid number for " + '\u0022' + "Cost" + '\u0022'); // Cost is the amount of money that
-                                                                                                  // a single item is worth.
+                MessageBox.Show("Please enter a valid number for \"Cost\""); // Cost is the amount of money that
+                                                                             // a single item is worth.
             }
             else
             {
@@ -1093,7 +1093,7 @@ namespace Swift_Budget_Generator
             f.Dispose();
         }
 
-        private void Button4_Click(System.Object sender, EventArgs e)
+        private void Button4_Click(object sender, EventArgs e)
         {
             // print document!
             if (string.IsNullOrEmpty(TextBox3.Text))

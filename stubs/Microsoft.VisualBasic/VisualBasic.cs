@@ -35,16 +35,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return double.Parse(value, Number, CultureInfo.CurrentCulture);
         }
     }
-
-    public static class Operators
-    {
-        public static int CompareString(string left, string right, bool textCompare)
-        {
-            return textCompare
-                ? string.Compare(left ?? "", right ?? "", StringComparison.CurrentCultureIgnoreCase)
-                : string.CompareOrdinal(left ?? "", right ?? "");
-        }
-    }
 }
 
 namespace Microsoft.VisualBasic
