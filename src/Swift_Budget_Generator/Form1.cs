@@ -965,7 +965,7 @@ namespace Swift_Budget_Generator
 
         public void ShowBottom()
         {
-            string final, leftOver;
+            string leftOver;
             double income;
             string expenses = Strings.FormatNumber(TextBox6.Text, 2);
             // BUDGET GENERATOR
@@ -991,8 +991,7 @@ namespace Swift_Budget_Generator
             GlobalVariables.bottom1 += Label5.Text + leftOver + Strings.Space(20 - leftOver.Length) + "LEFT OVER";
             GlobalVariables.bottom1 += "\r\n";
             GlobalVariables.bottom1 += "-------------";
-            final = GlobalVariables.thetop + GlobalVariables.middle + GlobalVariables.bottom1;
-            TextBox3.Text = final;
+            TextBox3.Text = GlobalVariables.thetop + GlobalVariables.middle + GlobalVariables.bottom1;
         }
 
         private void Button3_Click(object sender, EventArgs e)
